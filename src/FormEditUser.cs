@@ -1,0 +1,227 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+using FireSharp.Interfaces;
+using FireSharp.Config;
+using FireSharp.Response;
+using FireSharp;
+using Newtonsoft.Json.Linq;
+
+using Google.Apis.Auth.OAuth2;
+using FirebaseAdmin.Auth;
+using FirebaseAdmin;
+
+
+namespace WinformServerVersion2._0
+{
+    public partial class FormEditUser : Form
+    {
+        IFirebaseClient clientFirebase;
+
+        int index_dtg = -1;
+        public FormEditUser()
+        {
+            InitializeComponent();
+        }
+
+        private void FormEditUser_Load(object sender, EventArgs e)
+        {
+            // Creating the default app a second time throws, so this guard lets the form be opened
+            // again in the same process.
+            if (FirebaseApp.DefaultInstance == null)
+            {
+                FirebaseApp.Create(new AppOptions()
+                {
+                    Credential = GoogleCredential.FromFile(@"D:/ThucTapTotNghiep/WinformServerVersion2.0/<project-id>-firebase-adminsdk.json"),
+                });
+            }
+
+            IFirebaseConfig configFirebase = new FirebaseConfig
+            {
+                AuthSecret = "<FIREBASE_AUTH_SECRET>",
+                BasePath = "https://<project-id>-default-rtdb.firebaseio.com/"
+            };
+            clientFirebase = new FireSharp.FirebaseClient(configFirebase);
+
+            
+            // Columns must exist before rows with values can be added.
+            createDataGridViewColumn();
+            loadInformationOnDataGridView();
+        }
+
+        private bool isUsernamelTextBoxEmpty()
+        {
+            if (txtBoxEditUser.Text == "")
+            {
+                return true;
+            }
+            else return false;
+        }
+
+        public void updateSmartMotelService(string username, bool state)
+        {
+            var dataUserSmartMotel = new
+            {
+                Register = state
+            };
+
+            // Update merges into the account's Smart Motel node, changing only Register and
+            // leaving its other children as they are.
+            clientFirebase.Update("Người thuê dịch vụ/" + username + "/Smart Motel", dataUserSmartMotel);
+        }
+
+        private void createDataGridViewColumn()
+        {
+            dtgEditUser.Rows.Clear();
+            dtgEditUser.Columns.Clear();
+
+            dtgEditUser.Columns.Add("columnNumber", "STT");
+            dtgEditUser.Columns.Add("columnUsername", "Tài khoản");
+            dtgEditUser.Columns.Add("columnEmail", "Email");
+            dtgEditUser.Columns.Add("columnSmartMotel", "Smart Motel");
+            dtgEditUser.Columns.Add("columnSurfaceTreatment", "Xử lý bề mặt");
+
+            dtgEditUser.Columns["columnNumber"].Width = 50;
+            dtgEditUser.Columns["columnUsername"].Width = 120;
+            dtgEditUser.Columns["columnEmail"].Width = 200;
+            dtgEditUser.Columns["columnSmartMotel"].Width = 120;
+            dtgEditUser.Columns["columnSurfaceTreatment"].Width = 120;
+        }
+
+        public void loadInformationOnDataGridView()
+        {
+            dtgEditUser.Rows.Clear();
+            int stt = 0;
+            string stateSmartMotel;
+            // No surface treatment data is read, so every row shows it as not registered.
+            string stateSurfaceTreatment = "Chưa đăng ký";
+
+            FirebaseResponse responseData = clientFirebase.Get("Người thuê dịch vụ");
+
+            // The node must hold at least one account. An empty node's body is not a JSON object,
+            // so parsing fails.
+            JObject allData = JObject.Parse(responseData.Body);
+            foreach (var position in allData.Properties())
+            {
+                // Every account needs a Smart Motel object. If it is absent the second lookup runs
+                // on null and throws. A missing Register alone gives null, which Convert.ToBoolean
+                // turns into false.
+                JToken service = position.Value["Smart Motel"]["Register"];
+                bool registered = Convert.ToBoolean(service);
+
+                if (registered == true)
+                {
+                    stateSmartMotel = "Đã đăng ký";
+                }
+                else
+                {
+                    stateSmartMotel = "Chưa đăng ký";
+                }
+
+                stt++;
+                dtgEditUser.Rows.Add(stt, position.Value["name"], position.Value["email"], stateSmartMotel, stateSurfaceTreatment);
+            }
+        }
+
+        private void btnEditUserSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!isUsernamelTextBoxEmpty())
+                {
+                    string username = txtBoxEditUser.Text;
+
+                    // Index 0 is Smart Motel. Any other choice, including none, writes nothing but
+                    // still reloads the grid.
+                    if (cmbBoxEditService.SelectedIndex == 0) //smart motel
+                    {
+                        // Defaults to false, so with no state chosen (index -1) Save cancels the
+                        // registration.
+                        bool state = false;
+                        if (cmbBoxEditState.SelectedIndex == 0)
+                        {
+                            state = true;
+                        }
+
+                        else if (cmbBoxEditState.SelectedIndex == 1)
+                        {
+                            state = false;
+                        }
+
+                        updateSmartMotelService(username, state);
+                        MessageBox.Show("Dữ liệu đã được cập nhật!", "Successfully");
+                    }
+
+                    loadInformationOnDataGridView();
+                }
+                else
+                {
+                    MessageBox.Show("Vui lòng nhập thông tin!", "Warning");
+                }
+            }
+
+            catch (FirebaseAuthException loginErr)
+            {
+                MessageBox.Show(loginErr.Message);
+            }
+        }
+
+        private void dtgEditUser_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Header clicks report row -1.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            index_dtg = e.RowIndex;
+            // Column 1 is the name column. Its text becomes the account key that Save writes
+            // under, so clicking a row picks that account for editing.
+            txtBoxEditUser.Text = Convert.ToString(dtgEditUser.Rows[index_dtg].Cells[1].Value);
+        }
+
+        private void btnEditUserSearch_Click(object sender, EventArgs e)
+        {
+            if (txtBoxEditUserSearch.Text == "")
+            {
+                loadInformationOnDataGridView();
+            }
+            else 
+            {
+                dtgEditUser.Rows.Clear();
+                int stt = 0;
+                string stateSmartMotel;
+                string stateSurfaceTreatment = "Chưa đăng ký";
+                string searchData = txtBoxEditUserSearch.Text;
+
+                FirebaseResponse responseData = clientFirebase.Get("Người thuê dịch vụ");
+
+                JObject allData = JObject.Parse(responseData.Body);
+                foreach (var position in allData.Properties())
+                {
+                    string username = Convert.ToString(position.Value["name"]);
+
+                    // The match is case-sensitive. A missing name converts to an empty string and
+                    // so never matches.
+                    if (username.Contains(searchData))
+                    {
+                        JToken service = position.Value["Smart Motel"]["Register"];
+                        bool registered = Convert.ToBoolean(service);
+
+                        if (registered == true)
+                        {
+                            stateSmartMotel = "Đã đăng ký";
+                        }
+                        else
+                        {
+                            stateSmartMotel = "Chưa đăng ký";
+                        }
+
+                        stt++;
+                        dtgEditUser.Rows.Add(stt, position.Value["name"], position.Value["email"], stateSmartMotel, stateSurfaceTreatment);
+                    }
+                }
+            }
+        }
+    }
+}

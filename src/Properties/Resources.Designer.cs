@@ -1,0 +1,50 @@
+namespace WinformServerVersion2._0.Properties {
+    /// <summary>
+    ///   Lớp tài nguyên chuỗi được gõ mạnh, dùng để tra cứu bản địa hóa, v.v...
+    /// </summary>
+    // Lớp được StronglyTypedResourceBuilder tạo ra tự động thông qua một công cụ
+    // chẳng hạn như ResGen hoặc Visual Studio.
+    // Để thêm hoặc bớt thành viên, hãy chỉnh sửa tệp .ResX và chạy lại ResGen
+    // với tùy chọn /str, hoặc xây dựng lại dự án VS của bạn.
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal Resources() {
+        }
+        
+        /// <summary>
+        ///   Trả về thể hiện ResourceManager được bộ nhớ đệm bởi lớp này.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WinformServerVersion2._0.Properties.Resources", typeof(Resources).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   Ghi đè thuộc tính CurrentUICulture của luồng hiện tại cho tất cả
+        ///   tra cứu tài nguyên bằng lớp tài nguyên chuỗi được gõ mạnh này.
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+    }
+}
