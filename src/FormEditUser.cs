@@ -33,14 +33,14 @@ namespace WinformServerVersion2._0
             {
                 FirebaseApp.Create(new AppOptions()
                 {
-                    Credential = GoogleCredential.FromFile(@"D:/ThucTapTotNghiep/WinformServerVersion2.0/<project-id>-firebase-adminsdk.json"),
+                    Credential = GoogleCredential.FromFile(Properties.Settings.Default.FirebaseCredentialPath),
                 });
             }
 
             IFirebaseConfig configFirebase = new FirebaseConfig
             {
-                AuthSecret = "<FIREBASE_AUTH_SECRET>",
-                BasePath = "https://<project-id>-default-rtdb.firebaseio.com/"
+                AuthSecret = Properties.Settings.Default.FirebaseAuthSecret,
+                BasePath = Properties.Settings.Default.FirebaseBasePath
             };
             clientFirebase = new FireSharp.FirebaseClient(configFirebase);
 

@@ -57,16 +57,16 @@ namespace WinformServerVersion2._0
                 // construction create the app.
                 FirebaseApp.Create(new AppOptions()
                 {
-                    Credential = GoogleCredential.FromFile("path/to/firebase-service-account.json")
+                    Credential = GoogleCredential.FromFile(Properties.Settings.Default.FirebaseCredentialPath)
                 });
             }
             //Thuộc tính để cấu hình firebase
             IFirebaseConfig fileConfigFireBase = new FirebaseConfig
             {
                 //AuthSecret: đây là key xác thực dùng để lấy dữ liệu từ firebase realtime database
-                AuthSecret = "YOUR_FIREBASE_AUTH_SECRET",
+                AuthSecret = Properties.Settings.Default.FirebaseAuthSecret,
                 //BasePath: đây là đương đẫn của firebase realtime database
-                BasePath = "https://realtime-db.example/"
+                BasePath = Properties.Settings.Default.FirebaseBasePath
             };
             //Khởi tạo kết nối đến firebase realtime database
             clientFirebase = new FirebaseClient(fileConfigFireBase);
@@ -266,6 +266,11 @@ namespace WinformServerVersion2._0
         private void btnExport_Click(object sender, EventArgs e)
         {
             exportExcelFile("Sheet 1", "Dữ liệu những người sử dụng dịch vụ Smart Motel");
+        }
+
+        private void exportExcelFile(string sheetName, string title)
+        {
+            ExcelExport.exportExcelFile(dtgListService, sheetName, title);
         }
 
         private void menuItemManageSmartMotelTenant_Click(object sender, EventArgs e)

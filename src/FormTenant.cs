@@ -28,13 +28,13 @@ namespace WinformServerVersion2._0
             {
                 FirebaseApp.Create(new AppOptions()
                 {
-                    Credential = GoogleCredential.FromFile("D:/ThucTapTotNghiep/WinformServerVersion2.0/YOUR_FIREBASE_ADMINSDK_CREDENTIALS.json"),
+                    Credential = GoogleCredential.FromFile(Properties.Settings.Default.FirebaseCredentialPath),
                 });
             }
             IFirebaseConfig objFirebaseConfig = new FirebaseConfig
             {
-                AuthSecret = "YOUR_FIREBASE_AUTH_SECRET",
-                BasePath = "https://your-project-id-default-rtdb.firebaseio.com/"
+                AuthSecret = Properties.Settings.Default.FirebaseAuthSecret,
+                BasePath = Properties.Settings.Default.FirebaseBasePath
             };
             clientFirebase = new FirebaseClient(objFirebaseConfig);
             // Columns must exist before the load adds rows, since each row is added by position in
@@ -170,6 +170,11 @@ namespace WinformServerVersion2._0
             exportExcelFile("Sheet 1", "Thông tin của người thuê nhà");
         }
 
+        private void exportExcelFile(string sheetName, string title)
+        {
+            ExcelExport.exportExcelFile(dtgListTenant, sheetName, title);
+        }
+
         private void btnGroupBoxSearchSearch_Click(object sender, EventArgs e)
         {
             // With both boxes empty, the search falls back to the full list.
@@ -191,25 +196,9 @@ namespace WinformServerVersion2._0
                     string username = Convert.ToString(x.Value["name"]);
                     string email = Convert.ToString(x.Value["email"]);
                     
-                    // Contains is case-sensitive. The username filter applies only while the email
-                    // box is empty, and the email filter only while the username box is empty.
-                    if (username.Contains(usernameInput) && emailInput == "")
-                    {
-                        var totalState = x.Value["Đã thuê"]["State"];
-                        var address = convertChar(Convert.ToString(x.Value["Đã thuê"]["address"]), '-', '/');
-                        var landlord = x.Value["Đã thuê"]["name"];
-                        index++;
-                        if (Convert.ToBoolean(totalState))
-                        {
-                            state = "Đã thuê trọ";
-                        }
-                        else
-                        {
-                            state = "Chưa thuê trọ";
-                        }
-                        dtgListTenant.Rows.Add(index, x.Value["name"], x.Value["email"], state, address, landlord);
-                    }
-                    else if (email.Contains(emailInput) && usernameInput == "")
+                    // Contains is case-sensitive. Both filters must match, and an empty box matches
+                    // every value.
+                    if (username.Contains(usernameInput) && email.Contains(emailInput))
                     {
                         var totalState = x.Value["Đã thuê"]["State"];
                         var address = convertChar(Convert.ToString(x.Value["Đã thuê"]["address"]), '-', '/');

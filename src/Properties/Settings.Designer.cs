@@ -12,5 +12,32 @@ namespace WinformServerVersion2._0.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost:9123/")]
+        public string FirebaseBasePath {
+            get {
+                return ((string)(this["FirebaseBasePath"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("local-stand-in-secret")]
+        public string FirebaseAuthSecret {
+            get {
+                return ((string)(this["FirebaseAuthSecret"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("firebase-credential.json")]
+        public string FirebaseCredentialPath {
+            get {
+                return ((string)(this["FirebaseCredentialPath"]));
+            }
+        }
     }
 }
