@@ -99,15 +99,13 @@ namespace WinformServerVersion2._0
 
             FirebaseResponse responseData = clientFirebase.Get("Người thuê dịch vụ");
 
-            // The node must hold at least one account. An empty node's body is not a JSON object,
-            // so parsing fails.
-            JObject allData = JObject.Parse(responseData.Body);
+            // An empty node's body is JSON null, not an object, and lists no account.
+            JObject allData = JToken.Parse(responseData.Body) as JObject ?? new JObject();
             foreach (var position in allData.Properties())
             {
-                // Every account needs a Smart Motel object. If it is absent the second lookup runs
-                // on null and throws. A missing Register alone gives null, which Convert.ToBoolean
+                // A missing Smart Motel object or Register gives null, which Convert.ToBoolean
                 // turns into false.
-                JToken service = position.Value["Smart Motel"]["Register"];
+                JToken service = position.Value["Smart Motel"]?["Register"];
                 bool registered = Convert.ToBoolean(service);
 
                 if (registered == true)
@@ -132,12 +130,10 @@ namespace WinformServerVersion2._0
                 {
                     string username = txtBoxEditUser.Text;
 
-                    // Index 0 is Smart Motel. Any other choice, including none, writes nothing but
-                    // still reloads the grid.
-                    if (cmbBoxEditService.SelectedIndex == 0) //smart motel
+                    // Index 0 is Smart Motel. Any other choice, including none, or no state chosen,
+                    // writes nothing but still reloads the grid.
+                    if (cmbBoxEditService.SelectedIndex == 0 && cmbBoxEditState.SelectedIndex != -1) //smart motel
                     {
-                        // Defaults to false, so with no state chosen (index -1) Save cancels the
-                        // registration.
                         bool state = false;
                         if (cmbBoxEditState.SelectedIndex == 0)
                         {
@@ -196,7 +192,7 @@ namespace WinformServerVersion2._0
 
                 FirebaseResponse responseData = clientFirebase.Get("Người thuê dịch vụ");
 
-                JObject allData = JObject.Parse(responseData.Body);
+                JObject allData = JToken.Parse(responseData.Body) as JObject ?? new JObject();
                 foreach (var position in allData.Properties())
                 {
                     string username = Convert.ToString(position.Value["name"]);
@@ -205,7 +201,7 @@ namespace WinformServerVersion2._0
                     // so never matches.
                     if (username.Contains(searchData))
                     {
-                        JToken service = position.Value["Smart Motel"]["Register"];
+                        JToken service = position.Value["Smart Motel"]?["Register"];
                         bool registered = Convert.ToBoolean(service);
 
                         if (registered == true)

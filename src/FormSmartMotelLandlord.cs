@@ -127,12 +127,12 @@ namespace WinformServerVersion2._0
             //Get: để lấy dữ liệu tại đương dẫn của collection hoặc node
             FirebaseResponse responseOnTenat = clientFirebase.Get(@"Người thuê dịch vụ");
             //Đây là dạng phố biến khi đọc Json dữ liệu trả về
-            JObject data = JObject.Parse(responseOnTenat.Body);
+            JObject data = JToken.Parse(responseOnTenat.Body) as JObject ?? new JObject();
             //Dùng vòng laoj cho để lấy dữ liệu trên node và vì dữ liệu lấy về là json nên dùng JProperty để đưa dữ liệu về dạng json property đễ lấy datra
             foreach (JProperty record in data.Properties())
             {
                 //Parse chuỗi json
-                JToken valuesOnSmartMotel = record.Value["Smart Motel"];
+                JToken valuesOnSmartMotel = record.Value["Smart Motel"] ?? new JObject();
                 foreach (JProperty recordOnSmartMotel in valuesOnSmartMotel.Children<JProperty>())
                 {
                     // Every child of "Smart Motel" becomes one room row except the one named
@@ -226,7 +226,7 @@ namespace WinformServerVersion2._0
                 // The whole node is fetched again on every search, and filtering happens here on
                 // the client.
                 FirebaseResponse responseOnTenat = clientFirebase.Get(@"Người thuê dịch vụ");
-                JObject data = JObject.Parse(responseOnTenat.Body);
+                JObject data = JToken.Parse(responseOnTenat.Body) as JObject ?? new JObject();
                 foreach (JProperty record in data.Properties())
                 {
                     string userNameTenat = Convert.ToString(record.Value["name"]);
@@ -236,7 +236,7 @@ namespace WinformServerVersion2._0
                     // the list.
                     if (userNameTenat.Contains(usernameSearch) && emailTenat.Contains(emailSearch))
                     {
-                        JToken valuesOnSmartMotel = record.Value["Smart Motel"];
+                        JToken valuesOnSmartMotel = record.Value["Smart Motel"] ?? new JObject();
                         foreach (JProperty recordOnSmartMotel in valuesOnSmartMotel.Children<JProperty>())
                         {
                             if (recordOnSmartMotel.Name != "Register")

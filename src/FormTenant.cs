@@ -90,7 +90,7 @@ namespace WinformServerVersion2._0
             // Reads the whole tenant node in one synchronous call, so the UI thread waits until
             // the response arrives.
             FirebaseResponse response = clientFirebase.Get("Người thuê trọ");
-            JObject obj = JObject.Parse(response.Body);
+            JObject obj = JToken.Parse(response.Body) as JObject ?? new JObject();
             foreach (var x in obj.Properties())
             {
                 var username = x.Value["name"];
@@ -190,7 +190,7 @@ namespace WinformServerVersion2._0
                 string usernameInput = txtBoxGroupBoxSearchUsername.Text;
                 string emailInput = txtBoxGroupBoxSearchEmail.Text;
                 FirebaseResponse response = clientFirebase.Get("Người thuê trọ");
-                JObject obj = JObject.Parse(response.Body);
+                JObject obj = JToken.Parse(response.Body) as JObject ?? new JObject();
                 foreach (var x in obj.Properties())
                 {
                     string username = Convert.ToString(x.Value["name"]);

@@ -8,6 +8,7 @@ namespace WinformServerVersion2._0.Tests
         [Test]
         public void listsEveryServiceUserWithTheRegistrationOfEachService()
         {
+            addServiceUserWithoutSmartMotel();
             FormEditUser form = new FormEditUser();
             string[] loaded = null;
 
@@ -18,12 +19,14 @@ namespace WinformServerVersion2._0.Tests
                 "1|levanc|levanc@yahoo.com|Đã đăng ký|Chưa đăng ký",
                 "2|nguyenvana|nguyenvana@gmail.com|Đã đăng ký|Chưa đăng ký",
                 "3|tranthib|tranthib@gmail.com|Chưa đăng ký|Chưa đăng ký",
+                "4|nguyenvang|nguyenvang@gmail.com|Chưa đăng ký|Chưa đăng ký",
             }));
         }
 
         [Test]
         public void searchListsTheAccountsContainingTheTextAndEmptyListsAll()
         {
+            addServiceUserWithoutSmartMotel();
             FormEditUser form = new FormEditUser();
             string[] found = null;
             int all = 0;
@@ -40,8 +43,12 @@ namespace WinformServerVersion2._0.Tests
                 all = rows(dtg).Count;
             });
 
-            Assert.That(found, Is.EqualTo(new[] { "1|nguyenvana|nguyenvana@gmail.com|Đã đăng ký|Chưa đăng ký" }));
-            Assert.That(all, Is.EqualTo(3));
+            Assert.That(found, Is.EqualTo(new[]
+            {
+                "1|nguyenvana|nguyenvana@gmail.com|Đã đăng ký|Chưa đăng ký",
+                "2|nguyenvang|nguyenvang@gmail.com|Chưa đăng ký|Chưa đăng ký",
+            }));
+            Assert.That(all, Is.EqualTo(4));
         }
 
         [Test]

@@ -9,6 +9,7 @@ namespace WinformServerVersion2._0.Tests
         [Test]
         public void listsOneRowPerRoomOfEveryServiceUser()
         {
+            addServiceUserWithoutSmartMotel();
             FormSmartMotelLandlord form = new FormSmartMotelLandlord();
 
             Assert.That(rows(find<DataGridView>(form, "dtgListService")), Is.EqualTo(new[]
@@ -24,6 +25,7 @@ namespace WinformServerVersion2._0.Tests
         [Test]
         public void searchListsTheUsersMatchingBothBoxesAndBothEmptyListsAll()
         {
+            addServiceUserWithoutSmartMotel();
             FormSmartMotelLandlord form = new FormSmartMotelLandlord();
             DataGridView dtg = find<DataGridView>(form, "dtgListService");
             TextBox username = find<TextBox>(form, "txtBoxGroupBoxSearchUsername");

@@ -5,6 +5,9 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using FireSharp;
+using FireSharp.Config;
+using Newtonsoft.Json.Linq;
 using NUnit.Framework;
 
 namespace WinformServerVersion2._0.Tests
@@ -31,6 +34,22 @@ namespace WinformServerVersion2._0.Tests
         public void stopServer()
         {
             server.Stop();
+        }
+
+        /// <summary>Merges the JSON's children into the database node at the path; a null child empties that node.</summary>
+        protected static void update(string path, string json)
+        {
+            new FirebaseClient(new FirebaseConfig
+            {
+                AuthSecret = Properties.Settings.Default.FirebaseAuthSecret,
+                BasePath = Properties.Settings.Default.FirebaseBasePath
+            }).Update(path, JObject.Parse(json));
+        }
+
+        /// <summary>Adds a service user who has not registered for Smart Motel, so has no "Smart Motel" child.</summary>
+        protected static void addServiceUserWithoutSmartMotel()
+        {
+            update("Người thuê dịch vụ/nguyenvang", "{ 'name': 'nguyenvang', 'email': 'nguyenvang@gmail.com' }");
         }
 
         /// <summary>
