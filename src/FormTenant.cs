@@ -49,19 +49,19 @@ namespace WinformServerVersion2._0
         /// </summary>
         private string convertChar(string str, char old_char, char new_char)
         {
-            string str_reuslt = "";
+            string str_result = "";
             for (int i = 0; i < str.Length; i++)
             {
                 if (str[i] != old_char)
                 {
-                    str_reuslt += str[i].ToString();
+                    str_result += str[i].ToString();
                 }
                 else
                 {
-                    str_reuslt += new_char.ToString();
+                    str_result += new_char.ToString();
                 }
             }
-            return str_reuslt;
+            return str_result;
         }
 
         private void createDataGridViewColumn()
@@ -90,19 +90,19 @@ namespace WinformServerVersion2._0
             // Reads the whole tenant node in one synchronous call, so the UI thread waits until
             // the response arrives.
             FirebaseResponse response = clientFirebase.Get("Người thuê trọ");
-            JObject obj = JToken.Parse(response.Body) as JObject ?? new JObject();
-            foreach (var x in obj.Properties())
+            JObject data = JToken.Parse(response.Body) as JObject ?? new JObject();
+            foreach (var record in data.Properties())
             {
-                var username = x.Value["name"];
-                var email = x.Value["email"];
+                var username = record.Value["name"];
+                var email = record.Value["email"];
                 // Every tenant record needs a "Đã thuê" child, because indexing into a missing one
                 // throws here.
-                var totalState = x.Value["Đã thuê"]["State"];
-                var address = convertChar(Convert.ToString(x.Value["Đã thuê"]["address"]), '-', '/');
-                var landlord = x.Value["Đã thuê"]["name"];
+                var valueOnState = record.Value["Đã thuê"]["State"];
+                var address = convertChar(Convert.ToString(record.Value["Đã thuê"]["address"]), '-', '/');
+                var landlord = record.Value["Đã thuê"]["name"];
                 index++;
                 // A missing or null State converts to false and shows as not renting.
-                if (Convert.ToBoolean(totalState))
+                if (Convert.ToBoolean(valueOnState))
                 {
                     state = "Đã thuê trọ";
                 }
@@ -190,21 +190,21 @@ namespace WinformServerVersion2._0
                 string usernameInput = txtBoxGroupBoxSearchUsername.Text;
                 string emailInput = txtBoxGroupBoxSearchEmail.Text;
                 FirebaseResponse response = clientFirebase.Get("Người thuê trọ");
-                JObject obj = JToken.Parse(response.Body) as JObject ?? new JObject();
-                foreach (var x in obj.Properties())
+                JObject data = JToken.Parse(response.Body) as JObject ?? new JObject();
+                foreach (var record in data.Properties())
                 {
-                    string username = Convert.ToString(x.Value["name"]);
-                    string email = Convert.ToString(x.Value["email"]);
+                    string username = Convert.ToString(record.Value["name"]);
+                    string email = Convert.ToString(record.Value["email"]);
                     
                     // Contains is case-sensitive. Both filters must match, and an empty box matches
                     // every value.
                     if (username.Contains(usernameInput) && email.Contains(emailInput))
                     {
-                        var totalState = x.Value["Đã thuê"]["State"];
-                        var address = convertChar(Convert.ToString(x.Value["Đã thuê"]["address"]), '-', '/');
-                        var landlord = x.Value["Đã thuê"]["name"];
+                        var valueOnState = record.Value["Đã thuê"]["State"];
+                        var address = convertChar(Convert.ToString(record.Value["Đã thuê"]["address"]), '-', '/');
+                        var landlord = record.Value["Đã thuê"]["name"];
                         index++;
-                        if (Convert.ToBoolean(totalState))
+                        if (Convert.ToBoolean(valueOnState))
                         {
                             state = "Đã thuê trọ";
                         }
@@ -212,7 +212,7 @@ namespace WinformServerVersion2._0
                         {
                             state = "Chưa thuê trọ";
                         }
-                        dtgListTenant.Rows.Add(index, x.Value["name"], x.Value["email"], state, address, landlord);
+                        dtgListTenant.Rows.Add(index, record.Value["name"], record.Value["email"], state, address, landlord);
                     }
                 }
             }
