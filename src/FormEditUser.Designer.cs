@@ -23,7 +23,7 @@ namespace WinformServerVersion2._0
             this.cmbBoxEditState = new System.Windows.Forms.ComboBox();
             this.lblEditState = new System.Windows.Forms.Label();
             this.btnEditUserSave = new System.Windows.Forms.Button();
-            this.btnAddNewUserCancel = new System.Windows.Forms.Button();
+            this.btnEditUserCancel = new System.Windows.Forms.Button();
             this.cmbBoxEditService = new System.Windows.Forms.ComboBox();
             this.lblEditService = new System.Windows.Forms.Label();
             this.txtBoxEditUser = new System.Windows.Forms.TextBox();
@@ -41,7 +41,7 @@ namespace WinformServerVersion2._0
             this.groupBoxEditUser.Controls.Add(this.cmbBoxEditState);
             this.groupBoxEditUser.Controls.Add(this.lblEditState);
             this.groupBoxEditUser.Controls.Add(this.btnEditUserSave);
-            this.groupBoxEditUser.Controls.Add(this.btnAddNewUserCancel);
+            this.groupBoxEditUser.Controls.Add(this.btnEditUserCancel);
             this.groupBoxEditUser.Controls.Add(this.cmbBoxEditService);
             this.groupBoxEditUser.Controls.Add(this.lblEditService);
             this.groupBoxEditUser.Controls.Add(this.txtBoxEditUser);
@@ -127,15 +127,15 @@ namespace WinformServerVersion2._0
             this.btnEditUserSave.UseVisualStyleBackColor = true;
             this.btnEditUserSave.Click += new System.EventHandler(this.btnEditUserSave_Click);
             // 
-            // btnAddNewUserCancel
+            // btnEditUserCancel
             // 
-            this.btnAddNewUserCancel.AutoSize = true;
-            this.btnAddNewUserCancel.Location = new System.Drawing.Point(254, 229);
-            this.btnAddNewUserCancel.Name = "btnAddNewUserCancel";
-            this.btnAddNewUserCancel.Size = new System.Drawing.Size(82, 34);
-            this.btnAddNewUserCancel.TabIndex = 9;
-            this.btnAddNewUserCancel.Text = "Hủy";
-            this.btnAddNewUserCancel.UseVisualStyleBackColor = true;
+            this.btnEditUserCancel.AutoSize = true;
+            this.btnEditUserCancel.Location = new System.Drawing.Point(254, 229);
+            this.btnEditUserCancel.Name = "btnEditUserCancel";
+            this.btnEditUserCancel.Size = new System.Drawing.Size(82, 34);
+            this.btnEditUserCancel.TabIndex = 9;
+            this.btnEditUserCancel.Text = "Hủy";
+            this.btnEditUserCancel.UseVisualStyleBackColor = true;
             // 
             // cmbBoxEditService
             // 
@@ -191,7 +191,7 @@ namespace WinformServerVersion2._0
 
         private System.Windows.Forms.GroupBox groupBoxEditUser;
         private System.Windows.Forms.Button btnEditUserSave;
-        private System.Windows.Forms.Button btnAddNewUserCancel;
+        private System.Windows.Forms.Button btnEditUserCancel;
         private System.Windows.Forms.ComboBox cmbBoxEditService;
         private System.Windows.Forms.Label lblEditService;
         private System.Windows.Forms.TextBox txtBoxEditUser;

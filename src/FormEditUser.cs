@@ -50,7 +50,7 @@ namespace WinformServerVersion2._0
             loadInformationOnDataGridView();
         }
 
-        private bool isUsernamelTextBoxEmpty()
+        private bool isUsernameTextBoxEmpty()
         {
             if (txtBoxEditUser.Text == "")
             {
@@ -101,12 +101,12 @@ namespace WinformServerVersion2._0
 
             // An empty node's body is JSON null, not an object, and lists no account.
             JObject allData = JToken.Parse(responseData.Body) as JObject ?? new JObject();
-            foreach (var position in allData.Properties())
+            foreach (var record in allData.Properties())
             {
                 // A missing Smart Motel object or Register gives null, which Convert.ToBoolean
                 // turns into false.
-                JToken service = position.Value["Smart Motel"]?["Register"];
-                bool registered = Convert.ToBoolean(service);
+                JToken valueOnRegister = record.Value["Smart Motel"]?["Register"];
+                bool registered = Convert.ToBoolean(valueOnRegister);
 
                 if (registered == true)
                 {
@@ -118,7 +118,7 @@ namespace WinformServerVersion2._0
                 }
 
                 stt++;
-                dtgEditUser.Rows.Add(stt, position.Value["name"], position.Value["email"], stateSmartMotel, stateSurfaceTreatment);
+                dtgEditUser.Rows.Add(stt, record.Value["name"], record.Value["email"], stateSmartMotel, stateSurfaceTreatment);
             }
         }
 
@@ -126,7 +126,7 @@ namespace WinformServerVersion2._0
         {
             try
             {
-                if (!isUsernamelTextBoxEmpty())
+                if (!isUsernameTextBoxEmpty())
                 {
                     string username = txtBoxEditUser.Text;
 
@@ -171,9 +171,9 @@ namespace WinformServerVersion2._0
                 return;
             }
             index_dtg = e.RowIndex;
-            // Column 1 is the name column. Its text becomes the account key that Save writes
-            // under, so clicking a row picks that account for editing.
-            txtBoxEditUser.Text = Convert.ToString(dtgEditUser.Rows[index_dtg].Cells[1].Value);
+            // The name becomes the account key that Save writes under, so clicking a row picks
+            // that account for editing.
+            txtBoxEditUser.Text = Convert.ToString(dtgEditUser.Rows[index_dtg].Cells["columnUsername"].Value);
         }
 
         private void btnEditUserSearch_Click(object sender, EventArgs e)
@@ -193,16 +193,16 @@ namespace WinformServerVersion2._0
                 FirebaseResponse responseData = clientFirebase.Get("Người thuê dịch vụ");
 
                 JObject allData = JToken.Parse(responseData.Body) as JObject ?? new JObject();
-                foreach (var position in allData.Properties())
+                foreach (var record in allData.Properties())
                 {
-                    string username = Convert.ToString(position.Value["name"]);
+                    string username = Convert.ToString(record.Value["name"]);
 
                     // The match is case-sensitive. A missing name converts to an empty string and
                     // so never matches.
                     if (username.Contains(searchData))
                     {
-                        JToken service = position.Value["Smart Motel"]?["Register"];
-                        bool registered = Convert.ToBoolean(service);
+                        JToken valueOnRegister = record.Value["Smart Motel"]?["Register"];
+                        bool registered = Convert.ToBoolean(valueOnRegister);
 
                         if (registered == true)
                         {
@@ -214,7 +214,7 @@ namespace WinformServerVersion2._0
                         }
 
                         stt++;
-                        dtgEditUser.Rows.Add(stt, position.Value["name"], position.Value["email"], stateSmartMotel, stateSurfaceTreatment);
+                        dtgEditUser.Rows.Add(stt, record.Value["name"], record.Value["email"], stateSmartMotel, stateSurfaceTreatment);
                     }
                 }
             }
