@@ -125,9 +125,9 @@ namespace WinformServerVersion2._0
             int number = 0;
             string available;
             //Get: để lấy dữ liệu tại đương dẫn của collection hoặc node
-            FirebaseResponse responseOnTenat = clientFirebase.Get(@"Người thuê dịch vụ");
+            FirebaseResponse responseOnLandlord = clientFirebase.Get(@"Người thuê dịch vụ");
             //Đây là dạng phố biến khi đọc Json dữ liệu trả về
-            JObject data = JToken.Parse(responseOnTenat.Body) as JObject ?? new JObject();
+            JObject data = JToken.Parse(responseOnLandlord.Body) as JObject ?? new JObject();
             //Dùng vòng laoj cho để lấy dữ liệu trên node và vì dữ liệu lấy về là json nên dùng JProperty để đưa dữ liệu về dạng json property đễ lấy datra
             foreach (JProperty record in data.Properties())
             {
@@ -158,7 +158,7 @@ namespace WinformServerVersion2._0
                         // STT counts rooms, not users. A user with three rooms gets three
                         // consecutive rows repeating the same name and email.
                         number++;
-                        dtgListService.Rows.Add(number, (record.Value)["name"], (record.Value)["email"], address,
+                        dtgListService.Rows.Add(number, record.Value["name"], record.Value["email"], address,
                             valueOnTheNumberOfFans, valueOnTheNumberOfLamps, available);
                     }
                 }
@@ -171,8 +171,8 @@ namespace WinformServerVersion2._0
             // Same hide, show-modal, close order as the other menu handlers. isCloseFromX is
             // cleared above so the exit prompt is skipped.
             this.Hide();
-            FormMain fromM = new FormMain();
-            fromM.ShowDialog();
+            FormMain formMain = new FormMain();
+            formMain.ShowDialog();
             Close();
         }
 
@@ -225,16 +225,16 @@ namespace WinformServerVersion2._0
 
                 // The whole node is fetched again on every search, and filtering happens here on
                 // the client.
-                FirebaseResponse responseOnTenat = clientFirebase.Get(@"Người thuê dịch vụ");
-                JObject data = JToken.Parse(responseOnTenat.Body) as JObject ?? new JObject();
+                FirebaseResponse responseOnLandlord = clientFirebase.Get(@"Người thuê dịch vụ");
+                JObject data = JToken.Parse(responseOnLandlord.Body) as JObject ?? new JObject();
                 foreach (JProperty record in data.Properties())
                 {
-                    string userNameTenat = Convert.ToString(record.Value["name"]);
-                    string emailTenat = Convert.ToString(record.Value["email"]);
+                    string userNameLandlord = Convert.ToString(record.Value["name"]);
+                    string emailLandlord = Convert.ToString(record.Value["email"]);
                     // Both filters must match. The match is case-sensitive, and a substring is
                     // enough. An empty box matches every value, so only the filled box restricts
                     // the list.
-                    if (userNameTenat.Contains(usernameSearch) && emailTenat.Contains(emailSearch))
+                    if (userNameLandlord.Contains(usernameSearch) && emailLandlord.Contains(emailSearch))
                     {
                         JToken valuesOnSmartMotel = record.Value["Smart Motel"] ?? new JObject();
                         foreach (JProperty recordOnSmartMotel in valuesOnSmartMotel.Children<JProperty>())
@@ -254,7 +254,7 @@ namespace WinformServerVersion2._0
                                 JToken valueOnTheNumberOfLamps = recordOnSmartMotel.Value["theNumberOfLamps"];
                                 string address = convertChar(Convert.ToString(recordOnSmartMotel.Value["address"]), '-', '/');
                                 number++;
-                                dtgListService.Rows.Add(number, (record.Value)["name"], (record.Value)["email"], address,
+                                dtgListService.Rows.Add(number, record.Value["name"], record.Value["email"], address,
                                     valueOnTheNumberOfFans, valueOnTheNumberOfLamps, available);
                             }
                         }
